@@ -1,5 +1,5 @@
 using System;
-using Google.Protobuf;
+using pb = global::Google.Protobuf;
 using Il2CppToolkit.Injection.Client;
 
 // A caller names a class by ClassId, or by its address, and sends the request as bytes.
@@ -7,7 +7,7 @@ var byName = new GetTypeInfoRequest { Klass = new ClassId { Namespace = "Game", 
 var byAddress = new GetTypeInfoRequest { Address = 0x7ff6a0001000 };
 foreach (var request in new[] { byName, byAddress })
 {
-	byte[] bytes = request.ToByteArray();
+	byte[] bytes = pb::MessageExtensions.ToByteArray(request);
 	Console.WriteLine($"request, {bytes.Length} bytes: {GetTypeInfoRequest.Parser.ParseFrom(bytes)}");
 }
 
@@ -25,5 +25,5 @@ var response = new GetTypeInfoResponse
 		},
 	},
 };
-byte[] responseBytes = response.ToByteArray();
+byte[] responseBytes = pb::MessageExtensions.ToByteArray(response);
 Console.WriteLine($"response, {responseBytes.Length} bytes: {GetTypeInfoResponse.Parser.ParseFrom(responseBytes)}");
