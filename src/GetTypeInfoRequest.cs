@@ -90,8 +90,8 @@ public sealed class GetTypeInfoRequest : pb::IMessage<GetTypeInfoRequest>
 	[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
 	public void ClearAddress()
 	{
-		// -2 is ~1, so only bit 0 is cleared. address_ keeps its value, and the getter hides it.
-		_hasBits0 &= -2;
+		// Only bit 0 is cleared. address_ keeps its value, and the getter hides it.
+		_hasBits0 &= ~1;
 	}
 
 	[global::System.Diagnostics.DebuggerNonUserCode]
