@@ -71,7 +71,7 @@ public sealed class GetTypeInfoRequest : pb::IMessage<GetTypeInfoRequest>
 			// ClearAddress.
 			if ((_hasBits0 & 1) == 0)
 			{
-				return 0uL;
+				return 0UL;
 			}
 			return address_;
 		}

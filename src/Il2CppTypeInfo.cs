@@ -143,7 +143,7 @@ public sealed class Il2CppTypeInfo : pb::IMessage<Il2CppTypeInfo>
 		{
 			num ^= KlassId.GetHashCode();
 		}
-		if (StaticFieldsAddress != 0L)
+		if (StaticFieldsAddress != 0UL)
 		{
 			num ^= StaticFieldsAddress.GetHashCode();
 		}
@@ -180,7 +180,7 @@ public sealed class Il2CppTypeInfo : pb::IMessage<Il2CppTypeInfo>
 			output.WriteMessage(KlassId);
 		}
 		// A zero address is the default and is never written; a reader gets 0 back either way.
-		if (StaticFieldsAddress != 0L)
+		if (StaticFieldsAddress != 0UL)
 		{
 			// 16 is field 2 as a varint (2 << 3 | 0).
 			output.WriteRawTag(16);
@@ -203,7 +203,7 @@ public sealed class Il2CppTypeInfo : pb::IMessage<Il2CppTypeInfo>
 		{
 			num += 1 + pb::CodedOutputStream.ComputeMessageSize(KlassId);
 		}
-		if (StaticFieldsAddress != 0L)
+		if (StaticFieldsAddress != 0UL)
 		{
 			num += 1 + pb::CodedOutputStream.ComputeUInt64Size(StaticFieldsAddress);
 		}
@@ -234,7 +234,7 @@ public sealed class Il2CppTypeInfo : pb::IMessage<Il2CppTypeInfo>
 			KlassId.MergeFrom(other.KlassId);
 		}
 		// Only a non-zero address overwrites, so a zero in other cannot clear this one.
-		if (other.StaticFieldsAddress != 0L)
+		if (other.StaticFieldsAddress != 0UL)
 		{
 			StaticFieldsAddress = other.StaticFieldsAddress;
 		}

@@ -44,7 +44,7 @@ public class MessageTests
 		var response = Weapon();
 		var parsed = GetTypeInfoResponse.Parser.ParseFrom(pb::MessageExtensions.ToByteArray(response));
 		Assert.Equal(response, parsed);
-		Assert.Equal(0x7ff6a0002000uL, parsed.TypeInfo.StaticFieldsAddress);
+		Assert.Equal(0x7ff6a0002000UL, parsed.TypeInfo.StaticFieldsAddress);
 		Assert.Equal(new[] { ("damage", 16, false), ("count", 8, true), ("owner", 24, false) },
 			parsed.TypeInfo.Fields.Select(field => (field.Name, field.Offset, field.IsStatic)));
 	}
@@ -102,7 +102,7 @@ public class MessageTests
 		var merged = Weapon().TypeInfo;
 		merged.MergeFrom(new Il2CppTypeInfo { KlassId = new ClassId { Name = "Sword" }, Fields = { new Il2CppField { Name = "edge" } } });
 		Assert.Equal(new ClassId { Namespace = "Game", Name = "Sword" }, merged.KlassId);
-		Assert.Equal(0x7ff6a0002000uL, merged.StaticFieldsAddress);
+		Assert.Equal(0x7ff6a0002000UL, merged.StaticFieldsAddress);
 		Assert.Equal(new[] { "damage", "count", "owner", "edge" }, merged.Fields.Select(field => field.Name));
 	}
 }
