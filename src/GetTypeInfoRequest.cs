@@ -50,7 +50,7 @@ public sealed class GetTypeInfoRequest : pb::IMessage<GetTypeInfoRequest>
 		// Copying _hasBits0 keeps the set/unset state and not only the stored value.
 		_hasBits0 = other._hasBits0;
 		address_ = other.address_;
-		klass_ = ((other.klass_ != null) ? other.klass_.Clone() : null);
+		klass_ = other.klass_ != null ? other.klass_.Clone() : null;
 		_unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
 	}
 

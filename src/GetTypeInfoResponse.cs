@@ -39,7 +39,7 @@ public sealed class GetTypeInfoResponse : pb::IMessage<GetTypeInfoResponse>
 		: this()
 	{
 		// Cloning TypeInfo also deep-copies its ClassId and field list.
-		typeInfo_ = ((other.typeInfo_ != null) ? other.typeInfo_.Clone() : null);
+		typeInfo_ = other.typeInfo_ != null ? other.typeInfo_.Clone() : null;
 		_unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
 	}
 

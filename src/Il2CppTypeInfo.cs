@@ -69,7 +69,7 @@ public sealed class Il2CppTypeInfo : pb::IMessage<Il2CppTypeInfo>
 	{
 		// This is a deep copy: the nested ClassId and every field entry are cloned, so edits to
 		// the copy never reach the source.
-		klassId_ = ((other.klassId_ != null) ? other.klassId_.Clone() : null);
+		klassId_ = other.klassId_ != null ? other.klassId_.Clone() : null;
 		staticFieldsAddress_ = other.staticFieldsAddress_;
 		fields_ = other.fields_.Clone();
 		_unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
